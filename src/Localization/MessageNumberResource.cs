@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.MessageNumber.Localization
+{
+    public class MessageNumberResource
+    {
+
+    }
+}
